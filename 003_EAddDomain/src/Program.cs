@@ -88,7 +88,7 @@ namespace EAddDomain
 				MaxMailboxes = "0";
 			}
 
-			GenericResult objResult = objDomainService.AddDomain(Constants.AdminUser, Constants.AdminPass, DomainName, Password, Person, PostmasterPassword, Person, "", IPAddress, objDomainDefaults.ImapPort, objDomainDefaults.PopPort, objDomainDefaults.SmtpPort, objDomainDefaults.MaxAliases, objDomainDefaults.MaxDomainSizeInMB, int.Parse(MaxMailboxes), objDomainDefaults.MaxMailboxSizeInMB, objDomainDefaults.MaxMessageSize, objDomainDefaults.MaxRecipients, objDomainDefaults.MaxDomainAliases, objDomainDefaults.MaxLists, ShowNewDomainMenu == "1", objDomainDefaults.ShowContentFilteringMenu, ShowSpamFilters == "1", objDomainDefaults.ShowSpamMenu, objDomainDefaults.RequireSmtpAuthentication, ShowListMenu == "1" || AllowSmtp == "1", objDomainDefaults.ListCommandAddress);
+			AlnoRo.Domain.GenericResult objResult = objDomainService.AddDomain(Constants.AdminUser, Constants.AdminPass, DomainName, Password, Person, PostmasterPassword, Person, "", IPAddress, objDomainDefaults.ImapPort, objDomainDefaults.PopPort, objDomainDefaults.SmtpPort, objDomainDefaults.MaxAliases, objDomainDefaults.MaxDomainSizeInMB, int.Parse(MaxMailboxes), objDomainDefaults.MaxMailboxSizeInMB, objDomainDefaults.MaxMessageSize, objDomainDefaults.MaxRecipients, objDomainDefaults.MaxDomainAliases, objDomainDefaults.MaxLists, ShowNewDomainMenu == "1", objDomainDefaults.ShowContentFilteringMenu, ShowSpamFilters == "1", objDomainDefaults.ShowSpamMenu, objDomainDefaults.RequireSmtpAuthentication, ShowListMenu == "1" || AllowSmtp == "1", objDomainDefaults.ListCommandAddress);
 
 			if (!objResult.Result)
 			{

@@ -1,5 +1,6 @@
 using System;
 using AlnoRo;
+using DomainAlias = AlnoRo.DomainAlias;
 
 namespace EGetDomainAliasList
 {

@@ -1,5 +1,6 @@
 using System;
 using AlnoRo;
+using Alias = AlnoRo.Alias;
 namespace EGetUserAliasList
 {
 	class EGetUserAliasList

@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Reflection;
 using AlnoRo;
+using DomainAlias = AlnoRo.DomainAlias;
 
 namespace EAddDomainAlias
 {

@@ -4,7 +4,7 @@ using System;
 
 
 
-using EvbeDex;
+using AlnoRo;
 
 
 

@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using AlnoRo;
+using User = AlnoRo.User;
 
 namespace ESuspendUser
 {
