@@ -138,6 +138,12 @@ public class ServerTests : IClassFixture<MailServer>
     public void EEditDomainRefusesZeroAndALimitUnderTheMailboxCount()
     {
         Assert.Equal("Max Mailboxes must be unlimited or set to at least 1", Refused("EEditDomain", domain, "0"));
+        Ok("EAddUser", "bob", "bobpass", "Bob", "Builder", "cn=bob", domain);
+        Ok("EAddUser", "ann", "annpass", "Ann", "Other", "cn=ann", domain);
+
+        Assert.Equal("Too many users are already defined for this domain.", Refused("EEditDomain", domain, "2"));
+        Ok("EEditDomain", domain, "3");
+        Assert.Equal(new[] { "maxusers=3" }, DomainSettings("maxusers"));
     }
 
     [Fact]
@@ -156,6 +162,15 @@ public class ServerTests : IClassFixture<MailServer>
 
         Assert.Equal("Domain is now running", Ok("DravaTro", domain));
         Assert.Equal(new[] { "isenabled=true" }, DomainSettings("isenabled"));
+    }
+
+    [Fact]
+    public void EAddUserAddsAMailboxOnce()
+    {
+        Assert.Equal("User has been added", Ok("EAddUser", "bob", "bobpass", "Bob", "Builder", "cn=bob", domain));
+        Assert.Equal("User is now suspended", Ok("ESuspendUser", domain, "bob"));
+
+        Assert.Equal("ZallaLio Error -2: bob@" + domain + " already exists", Refused("EAddUser", "bob", "other", "Bob", "Builder", "cn=bob", domain));
     }
 
     [Fact]
@@ -274,5 +289,15 @@ public class ServerTests : IClassFixture<MailServer>
         Assert.Equal("Alias has been added", Ok("EAddDomainAlias", domain, "alias-" + domain));
 
         Assert.Equal(new[] { "alias-" + domain }, Lines(Ok("EGetDomainAliasList", domain)));
+    }
+
+    [Fact]
+    public void EDeleteDomainAliasDeletesItAndCountsAMissingOneAsDone()
+    {
+        Ok("EAddDomainAlias", domain, "alias-" + domain);
+
+        Assert.Equal("Alias has been deleted", Ok("EDeleteDomainAlias", "alias-" + domain, domain));
+        Assert.Empty(Lines(Ok("EGetDomainAliasList", domain)));
+        Assert.Equal("Alias has been deleted", Ok("EDeleteDomainAlias", "alias-" + domain, domain));
     }
 }

@@ -45,10 +45,9 @@ namespace EAddUser
             AlnoRo.User.svcUserAdmin usr = new AlnoRo.User.svcUserAdmin();
             usr.Url = AlnoRo.Constants.URL + "/Services/svcUserAdmin.asmx";
 
-            // Argument order differs from the command line: password, firstname, email, lastname,
-            // domain. ldapdn is read but never passed.
+            // ldapdn is read but never passed.
             AlnoRo.User.GenericResult Result = usr.AddUser(AlnoRo.Constants.AdminUser, 
-                AlnoRo.Constants.AdminPass, password, firstname, email, lastname, domain, false);
+                AlnoRo.Constants.AdminPass, email, password, domain, firstname, lastname, false);
 
             // A failed add prints the server's code and message and returns 1; only success
             // returns 0.

@@ -40,7 +40,7 @@ namespace EDeleteDomainAlias
             // The endpoint path is appended to the configured base URL at runtime.
             svc.Url = Constants.URL + "/Services/svcDomainAliasAdmin.asmx";
 
-            var res = svc.DeleteDomainAlias(Constants.AdminUser, Constants.AdminPass, Alias, DomainName);
+            var res = svc.DeleteDomainAlias(Constants.AdminUser, Constants.AdminPass, DomainName: DomainName, DomainAliasName: Alias);
 
             // ResultCode -3 is treated as success, so deleting an alias that is already gone still
             // exits 0; any other failure prints the server's code and message and exits 1.
