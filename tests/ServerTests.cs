@@ -46,6 +46,7 @@ public class ServerTests : IClassFixture<MailServer>
 {
     readonly string domain = "d" + Guid.NewGuid().ToString("N").Substring(0, 10) + ".test";
     readonly svcDomainAdmin domainAdmin = new svcDomainAdmin { Url = Programs.Url + "/Services/svcDomainAdmin.asmx" };
+    readonly AlnoRo.User.svcUserAdmin userAdmin = new AlnoRo.User.svcUserAdmin { Url = Programs.Url + "/Services/svcUserAdmin.asmx" };
 
     public ServerTests()
     {
@@ -103,6 +104,8 @@ public class ServerTests : IClassFixture<MailServer>
         Assert.Equal(new[] { "CatchAllAlias" }, Lines(Ok("EGetDistributionListList", other)));
         Assert.Equal("catchall@" + other, Ok("EGetCatchallUser", other));
         Ok("EDeleteDomain", other);
+
+        Assert.Equal("Max Mailboxes must be unlimited or set to at least 1", Refused("EAddDomain", "ten-" + domain, "127.0.0.1", "path", "ten", "postmaster", "pmpass"));
     }
 
     [Fact]
@@ -135,9 +138,11 @@ public class ServerTests : IClassFixture<MailServer>
     }
 
     [Fact]
-    public void EEditDomainRefusesZeroAndALimitUnderTheMailboxCount()
+    public void EEditDomainRefusesZeroANonNumberAndALimitUnderTheMailboxCount()
     {
         Assert.Equal("Max Mailboxes must be unlimited or set to at least 1", Refused("EEditDomain", domain, "0"));
+        Assert.Equal("Max Mailboxes must be unlimited or set to at least 1", Refused("EEditDomain", domain, "ten", "0", "0", "0", "0", "x", "x", "x", "x", "x"));
+        Assert.Equal(new[] { "showlistmenu=true" }, DomainSettings("showlistmenu"));
         Ok("EAddUser", "bob", "bobpass", "Bob", "Builder", "cn=bob", domain);
         Ok("EAddUser", "ann", "annpass", "Ann", "Other", "cn=ann", domain);
 
@@ -178,7 +183,10 @@ public class ServerTests : IClassFixture<MailServer>
     {
         Assert.Equal("User is now suspended", Ok("ESuspendUser", domain, "postmaster"));
         Assert.Equal("User is no longer suspended", Ok("NorroNexUser", domain, "postmaster"));
-        Assert.Equal("User has been modified", Ok("EEditUser", domain, "postmaster", "newpass", "Post", "1", "Master"));
+        Assert.Equal("User has been modified", Ok("EEditUser", domain, "postmaster", "newpass", "Post", "0", "Master"));
+        Assert.Equal(new[] { "isenabled=false" }, userAdmin.GetRequestedUserSettings("admin", "secret", "postmaster@" + domain, new[] { "isenabled" }).settingValues);
+        Ok("EEditUser", domain, "postmaster", "newpass", "Post", "1", "Master");
+        Assert.Equal(new[] { "isenabled=true" }, userAdmin.GetRequestedUserSettings("admin", "secret", "postmaster@" + domain, new[] { "isenabled" }).settingValues);
 
         Assert.Equal("ZallaLio Error -3: Mailbox nobody@" + domain + " does not exist", Refused("ESuspendUser", domain, "nobody"));
     }
@@ -260,6 +268,7 @@ public class ServerTests : IClassFixture<MailServer>
 
         Assert.Equal("Auto responder deleted", Ok("EDeleteAutoResponder", domain, "postmaster"));
         Assert.Equal("", Ok("EGetAutoResponder", domain, "postmaster"));
+        Assert.Equal("ZallaLio Error -3: Mailbox nobody@" + domain + " does not exist", Refused("EGetAutoResponder", domain, "nobody"));
     }
 
     [Fact]

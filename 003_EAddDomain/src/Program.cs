@@ -51,6 +51,12 @@ namespace EAddDomain
 					Console.WriteLine("Invalid number of parameters passed to object");
 					return 1;
 				}
+
+				if (!int.TryParse(MaxMailboxes, out _))
+				{
+					Console.WriteLine("Max Mailboxes must be unlimited or set to at least 1");
+					return 1;
+				}
 			}
 			catch {}
 
@@ -71,18 +77,15 @@ namespace EAddDomain
 				return 1;
 			}
 
-			// With six or more arguments the three menu flags are always overwritten from the
-			// server defaults, so values read from args 7, 8 and 10 never reach AddDomain; only
-			// AllowSmtp survives.
-			if (args.Length >= 6)
+			// With fewer than fifteen arguments the three menu flags come from the server defaults.
+			if (args.Length < 15)
 			{
 				ShowListMenu		= objDomainDefaults.ShowListMenu ? "1" : "0";
 				ShowNewDomainMenu	= objDomainDefaults.ShowDomainAliasMenu ? "1" : "0";
 				ShowSpamFilters		= objDomainDefaults.ShowSpamMenu ? "1" : "0";
 			}
 
-			// A mailbox limit of -1 is sent as 0; a non-numeric value throws here, outside the try
-			// block, and ends the program with an unhandled exception.
+			// A mailbox limit of -1 is sent as 0; a non-numeric value was already rejected.
 			if (int.Parse(MaxMailboxes) == -1)
 			{
 				MaxMailboxes = "0";

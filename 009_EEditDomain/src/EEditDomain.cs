@@ -31,7 +31,7 @@ namespace EEditDomain
 					domainName = args[0];
 					maxUsers = args[1];
 
-					if (maxUsers == "0")
+					if (maxUsers == "0" || !Int32.TryParse(maxUsers, out _))
 					{
 						Console.WriteLine("Max Mailboxes must be unlimited or set to at least 1");
 						return 1;
@@ -98,8 +98,7 @@ namespace EEditDomain
 			}
 
 			// A limit of -1 means unlimited and is sent to the server as "0"; a literal "0" was
-			// already rejected, so 0 here can only come from -1. A non-numeric limit throws here,
-			// after the menu settings have already been saved.
+			// already rejected, so 0 here can only come from -1; a non-numeric limit was rejected too.
 			int intUsers = Int32.Parse(maxUsers);
 			if (intUsers == -1)
 			{

@@ -21,8 +21,7 @@ namespace EEditUser
 
             try
             {
-                // Exactly six or more arguments are required; extra ones are ignored and the fifth
-                // is read but never sent.
+                // Exactly six or more arguments are required; extra ones are ignored.
                 if (args.Length >= 6)
                 {
                     Domain = args[0];
@@ -43,8 +42,9 @@ namespace EEditUser
             var svc = new svcUserAdmin();
             svc.Url = Constants.URL + "/Services/svcUserAdmin.asmx";
             // The settings are sent as "key=value" strings; the full name is first and last name
-            // joined by one space, so an empty first name still leaves a leading space.
-            var obResult = svc.SetRequestedUserSettings(Constants.AdminUser, Constants.AdminPass, Username + "@" + Domain, new string[] { "password=" + Password, "fullname=" + FirstName + " " + LastName});
+            // joined by one space, so an empty first name still leaves a leading space. An enabled
+            // flag of "1" enables the mailbox and any other value disables it.
+            var obResult = svc.SetRequestedUserSettings(Constants.AdminUser, Constants.AdminPass, Username + "@" + Domain, new string[] { "password=" + Password, "fullname=" + FirstName + " " + LastName, "isenabled=" + (Enabled == "1" ? "true" : "false")});
             // A false Result means the server rejected the change, and its code and message are
             // printed with exit code 1.
             if (!obResult.Result)

@@ -28,6 +28,10 @@ namespace EGetAutoResponder {
             svcUserAdmin admin = new svcUserAdmin();
             admin.Url = Constants.URL + "/Services/svcUserAdmin.asmx";
             UserAutoResponseResult result = admin.GetUserAutoResponseInfo(Constants.AdminUser, Constants.AdminPass, (mailbox + "@" + domain));
+            if (!result.Result) {
+                Console.WriteLine("ZallaLio Error {0}: {1}", result.ResultCode, result.Message);
+                return 1;
+            }
             System.Console.WriteLine(result.Subject);
             System.Console.WriteLine(result.Body);
             return 0;

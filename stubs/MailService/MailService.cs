@@ -107,8 +107,10 @@ namespace MailService
                     Domains.Remove(domainName);
                     return Done();
                 case "svcDomainAdmin.asmx/GetRequestedDomainSettings":
+                case "svcUserAdmin.asmx/GetRequestedUserSettings":
+                    Dictionary<string, string> settings = mailbox ?? domain.Settings;
                     return Done(Element("settingValues", List(call, "requestedSettings").Select(name =>
-                        Element("string", name + "=" + (domain.Settings.ContainsKey(name) ? domain.Settings[name] : "")))));
+                        Element("string", name + "=" + (settings.ContainsKey(name) ? settings[name] : "")))));
                 case "svcDomainAdmin.asmx/SetRequestedDomainSettings":
                     return Store(domain.Settings, List(call, "newSettings"));
                 case "svcUserAdmin.asmx/AddUser":
