@@ -20,7 +20,7 @@ namespace EAddDistributionList
 		{
 			Log.WriteArgs(System.Reflection.Assembly.GetExecutingAssembly().GetName().Name,args);
 			
-			string inboxDisplayName = "";
+			string domainName = "";
 			string distListName = "";
 			try
 			{
@@ -28,7 +28,7 @@ namespace EAddDistributionList
 				{
 					// First argument is passed to AddAlias as the domain, second as the list name;
 					// extra arguments are ignored.
-					inboxDisplayName = args[0];
+					domainName = args[0];
 					distListName = args[1];
 				}
 				if (args.Length < 2)  // Too few parameters have been passed
@@ -43,7 +43,7 @@ namespace EAddDistributionList
 			AlnoRo.Alias.svcAliasAdmin aliasAdmin = new AlnoRo.Alias.svcAliasAdmin();
 			aliasAdmin.Url = Constants.URL + "/Services/svcAliasAdmin.asmx";
 			// An empty member array creates the list with no recipients.
-			AlnoRo.Alias.GenericResult result = aliasAdmin.AddAlias(Constants.AdminUser, Constants.AdminPass, inboxDisplayName, distListName, new string[] {});
+			AlnoRo.Alias.GenericResult result = aliasAdmin.AddAlias(Constants.AdminUser, Constants.AdminPass, domainName, distListName, new string[] {});
 			if (!result.Result)
 			{
 				Console.WriteLine("ZallaLio Error {0}: {1}", result.ResultCode, result.Message);

@@ -24,7 +24,7 @@ namespace EAddUserAlias
 
             string Domain = "";
             string User = "";
-            string sPassword = "";
+            string sAlias = "";
             
             // Test args have enough fields
             try
@@ -33,9 +33,7 @@ namespace EAddUserAlias
                 {
                     Domain = args[0];
                     User = args[1];
-                    // The third argument is the alias name, sent as AddAlias's alias parameter;
-                    // the variable name does not match that use.
-                    sPassword = args[2];
+                    sAlias = args[2];
                 }
                 
 
@@ -54,7 +52,7 @@ namespace EAddUserAlias
                 Constants.AdminUser,
                 Constants.AdminPass,
                 Domain,
-                sPassword,
+                sAlias,
                 new string[]{User + "@" + Domain});
 
             // Any failure reported by the service maps to exit code 1.

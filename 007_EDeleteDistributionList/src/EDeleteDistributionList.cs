@@ -14,15 +14,15 @@ namespace EDeleteDistributionList
 			// recorded.
 			AlnoRo.Log.WriteArgs(Assembly.GetExecutingAssembly().GetName(false).Name, args);
 
-			string diAddress = "";
-			string diUser = "";
+			string domainName = "";
+			string listName = "";
 
 			try
 			{
 				if (args.Length >= 2)
 				{
-					diAddress = args[0];
-					diUser = args[1];
+					domainName = args[0];
+					listName = args[1];
 				}
 
 				if (args.Length < 2)
@@ -38,7 +38,7 @@ namespace EDeleteDistributionList
 			svcAliasAdmin svcAlias = new svcAliasAdmin();
 			svcAlias.Url = Constants.URL + "/Services/svcAliasAdmin.asmx";
 			
-			GenericResult result = svcAlias.DeleteAlias(Constants.AdminUser, Constants.AdminPass, diAddress, diUser);
+			GenericResult result = svcAlias.DeleteAlias(Constants.AdminUser, Constants.AdminPass, domainName, listName);
 			// A false result ends with exit code 1, the same code as a missing argument, so
 			// callers can't tell the two apart.
 			if (result.Result == false)

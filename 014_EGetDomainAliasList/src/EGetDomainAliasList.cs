@@ -13,12 +13,12 @@ namespace EGetDomainAliasList
             // with missing parameters are recorded as well.
             Log.WriteArgs(System.Reflection.Assembly.GetExecutingAssembly().GetName(false).Name, args);
 
-            string txtDomains = "";
+            string domain = "";
 
             try
             {
                 if (args.Length >= 1)
-                    txtDomains = args[0];
+                    domain = args[0];
                 // Only the first argument is used as the domain; any extra arguments are ignored.
                 if (args.Length < 1)
                 {
@@ -32,7 +32,7 @@ namespace EGetDomainAliasList
             DomainAlias.svcDomainAliasAdmin svc = new DomainAlias.svcDomainAliasAdmin();
             svc.Url = Constants.URL + "/Services/svcDomainAliasAdmin.asmx";
 
-            DomainAlias.DomainAliasInfoListResult r = svc.GetAliases(Constants.AdminUser, Constants.AdminPass, txtDomains);
+            DomainAlias.DomainAliasInfoListResult r = svc.GetAliases(Constants.AdminUser, Constants.AdminPass, domain);
             // On failure the service's code and message are printed and the exit code is 1, the
             // same as for a missing domain.
             if (!r.Result)

@@ -9,9 +9,9 @@ namespace EGetForwardList
         [STAThread]
         static int Main(string[] args)
         {
-            Log.WriteArgs(Assembly.GetExecutingAssembly().GetName(false).Name, (object[])args);
+            Log.WriteArgs(Assembly.GetExecutingAssembly().GetName(false).Name, args);
             string DomainName = "";
-            string szParameter2 = "";
+            string szUsername = "";
 
             try
             {
@@ -19,7 +19,7 @@ namespace EGetForwardList
                 if (args.Length >= 2)
                 {
                     DomainName = args[0];
-                    szParameter2 = args[1];
+                    szUsername = args[1];
                 }
                 else
                 {
@@ -32,26 +32,24 @@ namespace EGetForwardList
             }
 
 
-            // The parameter2 we get is the Username for the alias. 
-
-            // To manage Aliases we use the svcUserAdmin 
+            // To manage forwards we use the svcUserAdmin
             AlnoRo.User.svcUserAdmin svcUserAdmin = new AlnoRo.User.svcUserAdmin();
             svcUserAdmin.Url = AlnoRo.Constants.URL + "/Services/svcUserAdmin.asmx";
-            AlnoRo.User.UserForwardingInfoResult AliasInfo = svcUserAdmin.GetUserForwardingInfo(AlnoRo.Constants.AdminUser, AlnoRo.Constants.AdminPass, szParameter2 + "@" + DomainName);
+            AlnoRo.User.UserForwardingInfoResult ForwardingInfo = svcUserAdmin.GetUserForwardingInfo(AlnoRo.Constants.AdminUser, AlnoRo.Constants.AdminPass, szUsername + "@" + DomainName);
             // A failed call prints the service's code and message and exits with 1, the same exit
             // code as a bad argument count.
-            if (AliasInfo.Result == false)
+            if (ForwardingInfo.Result == false)
             {
-                Console.WriteLine("ZallaLio Error {0}: {1}", AliasInfo.ResultCode, AliasInfo.Message);
+                Console.WriteLine("ZallaLio Error {0}: {1}", ForwardingInfo.ResultCode, ForwardingInfo.Message);
                 return 1;
             }
 
-            string sForwardingList = AliasInfo.ForwardingAddress;
-            char[] semicolonDelimiters = new char[] { ',', ';' };
+            string sForwardingList = ForwardingInfo.ForwardingAddress;
+            char[] delimiters = new char[] { ',', ';' };
 
-            string[] alias = sForwardingList.Split(semicolonDelimiters);
+            string[] forwards = sForwardingList.Split(delimiters);
 
-            foreach (String member in alias)
+            foreach (String member in forwards)
             {
                 // Entries without an "@" are skipped along with blank ones, so empty pieces from
                 // doubled or trailing delimiters never print; each printed entry keeps its

@@ -12,14 +12,14 @@ namespace EDeleteAutoResponder
         private static int Main(string[] args)
         {
             AlnoRo.Log.WriteArgs(Assembly.GetExecutingAssembly().GetName(false).Name, args);
-            string str = "";
-            string str2 = "";
+            string domain = "";
+            string mailbox = "";
             try
             {
                 if (args.Length >= 2)
                 {
-                    str = args[0];
-                    str2 = args[1];
+                    domain = args[0];
+                    mailbox = args[1];
                 }
                 // Fewer than two arguments ends with exit code 1 before any service call.
                 if (args.Length < 2)
@@ -36,7 +36,7 @@ namespace EDeleteAutoResponder
             // The address is built as user@domain, so args[1] is the user and args[0] the domain.
             // Passing false with empty subject and body turns the auto reply off rather than
             // deleting stored settings.
-            GenericResult result = admin.UpdateUserAutoResponseInfo(Constants.AdminUser, Constants.AdminPass, str2 + "@" + str, false, "", "");
+            GenericResult result = admin.UpdateUserAutoResponseInfo(Constants.AdminUser, Constants.AdminPass, mailbox + "@" + domain, false, "", "");
             // A failed result is reported with its code and message and returns 1.
             if (!result.Result)
             {

@@ -14,8 +14,8 @@ namespace EAddDomainAlias
 			// log
 			Log.WriteArgs(Assembly.GetExecutingAssembly().GetName(false).Name, args);
 
-			string sUser = "";
-			string sName = "";
+			string sDomain = "";
+			string sAlias = "";
 
 			// try to get the settings
 			try
@@ -23,8 +23,8 @@ namespace EAddDomainAlias
 				// domain name should be the first parameter, alias the second
 				if(args.Length >= 2)
 				{
-					sUser = args[0];
-					sName  = args[1];
+					sDomain = args[0];
+					sAlias  = args[1];
 				}
 
 				// make sure we have two parameters
@@ -45,7 +45,7 @@ namespace EAddDomainAlias
 			da.Url = Constants.URL + "/Services/svcDomainAliasAdmin.asmx";
 			// The first argument is the existing domain and the second is the alias. The MX check
 			// is skipped, so the alias is added without an MX record lookup.
-			DomainAlias.GenericResult result = da.AddDomainAliasWithoutMxCheck(Constants.AdminUser, Constants.AdminPass, sUser, sName);
+			DomainAlias.GenericResult result = da.AddDomainAliasWithoutMxCheck(Constants.AdminUser, Constants.AdminPass, sDomain, sAlias);
 
 			// check if there was an error
 			if(result.Result == false)

@@ -6,7 +6,7 @@ using User = AlnoRo.User;
 namespace ESuspendUser
 {
     /// <summary>
-    /// eSUSPENDuSER Command Line Utility - Suspends a user in ZallaLio
+    /// ESuspendUser Command Line Utility - Suspends a user in ZallaLio
     /// </summary>
     class ESuspendUser
     {
