@@ -13,7 +13,7 @@ namespace ESetAutoResponder
 		[STAThread]
 		static int Main(string[] args)
 		{
-			Log.WriteArgs(Assembly.GetExecutingAssembly().GetName(false).Name, (object[])args);
+			Log.WriteArgs(Assembly.GetExecutingAssembly().GetName(false).Name, args);
 
 			string strDomain = "";
 			string strUserName = "";

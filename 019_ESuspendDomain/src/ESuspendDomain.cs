@@ -29,16 +29,12 @@ namespace ESuspendDomain{
 			// Initiate the webservice
 			AlnoRo.Domain.svcDomainAdmin objZallaLio = new AlnoRo.Domain.svcDomainAdmin();
 			objZallaLio.Url = Constants.URL + "/Services/svcDomainAdmin.asmx";
-			AlnoRo.Domain.svcDomainAdmin service = objZallaLio;
-			string strAdminUser = Constants.AdminUser;
-			string strAdminPass = Constants.AdminPass;
-			string domainName = strDomain;
 			// Only the enabled flag is sent, as a "name=value" string; other domain settings are
 			// left as they are.
 			string[] settingsString = new string[] {
 				"isenabled=false"
 			};
-			AlnoRo.Domain.GenericResult objResult = service.SetRequestedDomainSettings(strAdminUser, strAdminPass, domainName, settingsString);
+			AlnoRo.Domain.GenericResult objResult = objZallaLio.SetRequestedDomainSettings(Constants.AdminUser, Constants.AdminPass, strDomain, settingsString);
 
 			// Load the result
 			if (!objResult.Result)

@@ -19,7 +19,6 @@ namespace EDeleteUserAlias
 					domainName = args[0];
 					// The second argument is required for the count check but otherwise ignored;
 					// the alias name is always the third argument.
-					_ = args[1];
 					aliasToDelete = args[2];
 				}
 				if (args.Length < 3)

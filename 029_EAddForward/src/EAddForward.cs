@@ -12,7 +12,7 @@ namespace EAddForward
         static int Main(string[] args)
         {
             // ZallaLio & Argument Integration
-            AlnoRo.Log.WriteArgs(System.Reflection.Assembly.GetExecutingAssembly().GetName(false).Name, (object[])args);
+            AlnoRo.Log.WriteArgs(System.Reflection.Assembly.GetExecutingAssembly().GetName(false).Name, args);
 
             // Pull in the parameters for the forward specification
             string strDomain = "";
